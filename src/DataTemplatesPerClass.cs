@@ -34,9 +34,7 @@ namespace TreeViewTest
             // Only Item instances (including subclasses) get the leaf template; anything else,
             // null included, falls through to ContainerTemplate, even objects that are neither
             // Item nor Container.
-            Item itemInstance = item as Item;
-
-            if (itemInstance != null)
+            if (item is Item)
             {
                 return this.ItemTemplate;
             }
